@@ -14,9 +14,10 @@ namespace Ralvelia
 			{
 				sprites[i] = Enum.Parse<AtlasIndexN>((EnemyType)i + "_N");
 			}
+			string[] names = Enum.GetNames<EnemyType>();
 			foreach (string name in args)
 			{
-				int kind = Array.IndexOf(Enum.GetNames<EnemyType>(), name);
+				int kind = Array.IndexOf(names, name);
 				if (kind < 0 || kind >= sprites.Length)
 				{
 					Console.WriteLine(name + " is no enemy kind");
