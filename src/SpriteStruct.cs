@@ -3,8 +3,8 @@ using UnityEngine;
 namespace Ralvelia
 {
 	/// <summary>
-	/// Atlas order differs from EnemyType: MINE_N precedes MINI_N here but MINI follows MINE-order
-	/// reversed there, so casting one enum to the other mismaps entries.
+	/// Atlas order differs from EnemyType: MINE_N precedes MINI_N here, but MINI precedes MINE there,
+	/// so casting one enum to the other mismaps entries.
 	/// </summary>
 	internal enum AtlasIndexN
 	{
